@@ -1,0 +1,23 @@
+namespace VOSLimitHelper
+{
+    /// <summary>
+    /// Pairs a payload with its DataKind; readers must cast Data to the type that DataKind implies.
+    /// </summary>
+    public class TData
+    {
+        private DataType dt;
+        public DataType DataKind { get => dt; set => dt = value; }
+        private object _data;
+        public object Data
+        {
+            get
+            {
+                return _data;
+            }
+            set
+            {
+                _data = value;
+            }
+        }
+    }
+}
