@@ -17,32 +17,32 @@ namespace VOSLimitHelper
         protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
             => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
-        private LimitData _TC;
-        private string _G;
-        private string _N;
-        private string _A;
-        private int? _C;
-        private int _MC;
-        private int _T;
-        private int _L;
+        private LimitData _limitSettings;
+        private string _gatewayName;
+        private string _networkAddress;
+        private string _address;
+        private int? _capacity;
+        private int _maxCalls;
+        private int _trunkCount;
+        private int _licenseCount;
 
         /// <summary>
         /// These three setters raise no notification, so set them before binding or the view keeps
         /// the old text.
         /// </summary>
-        public string GatewayName { get => _G; set => _G = value; }
-        public string NetworkAddress { get => _N; set => _N = value; }
-        public string Address { get => _A; set => _A = value; }
-        public LimitData LimitSettings { get => _TC; set { _TC = value; OnPropertyChanged(nameof(LimitSettings)); } }
+        public string GatewayName { get => _gatewayName; set => _gatewayName = value; }
+        public string NetworkAddress { get => _networkAddress; set => _networkAddress = value; }
+        public string Address { get => _address; set => _address = value; }
+        public LimitData LimitSettings { get => _limitSettings; set { _limitSettings = value; OnPropertyChanged(nameof(LimitSettings)); } }
         /// <summary>
         /// Null means no capacity value; views must handle an empty int?.
         /// </summary>
-        public int? Capacity { get => _C; set { _C = value; OnPropertyChanged(nameof(Capacity)); } }
+        public int? Capacity { get => _capacity; set { _capacity = value; OnPropertyChanged(nameof(Capacity)); } }
         /// <summary>
         /// Every assignment raises the event, even when the value is unchanged.
         /// </summary>
-        public int MaxCalls { get => _MC; set { _MC = value; OnPropertyChanged(nameof(MaxCalls)); } }
-        public int TrunkCount { get => _T; set { _T = value; OnPropertyChanged(nameof(TrunkCount)); } }
-        public int LicenseCount { get => _L; set { _L = value; OnPropertyChanged(nameof(LicenseCount)); } }
+        public int MaxCalls { get => _maxCalls; set { _maxCalls = value; OnPropertyChanged(nameof(MaxCalls)); } }
+        public int TrunkCount { get => _trunkCount; set { _trunkCount = value; OnPropertyChanged(nameof(TrunkCount)); } }
+        public int LicenseCount { get => _licenseCount; set { _licenseCount = value; OnPropertyChanged(nameof(LicenseCount)); } }
     }
 }
