@@ -5,8 +5,8 @@ namespace VOSLimitHelper
     /// </summary>
     public class TData
     {
-        private DataType dt;
-        public DataType DataKind { get => dt; set => dt = value; }
+        private DataType _dataKind;
+        public DataType DataKind { get => _dataKind; set => _dataKind = value; }
         private object _data;
         public object Data
         {
